@@ -1,0 +1,49 @@
+using System;
+using System.Windows.Forms;
+using static System.Net.WebRequestMethods;
+
+namespace TallaRo
+{
+    internal class Wallet
+    {
+        public bool log;
+        public string userfile;
+        public string username, key, coin, ticker, address;
+        public float port, amount, price, value, pnl;
+        //values for wallet
+        private string btc, eth, xrp, sol, usdt, bnb, avax, link;
+        public Wallet(string userfile)
+        {
+            this.userfile = userfile;
+        }
+        public virtual void GetWallet(string btc, string eth, string xrp, string sol, string usdt, string bnb, string avax, string link)
+        {
+            // The file is read outside the try, so a missing or unreadable file throws to the
+            // caller.
+            this.btc = btc; this.eth = eth; this.xrp = xrp; this.sol = sol; this.usdt = usdt; this.bnb = bnb; this.avax = avax; this.link = link; string[] wallet = System.IO.File.ReadAllLines(userfile);
+
+            try
+            {
+                foreach (string line in wallet)
+                {
+                    // Only the first three characters pick the coin, so "USD", "AVA" and "LIN"
+                    // stand for USDT, AVAX and LINK. Everything after one separator is kept, so
+                    // "BTC 0.5" gives "0.5". A line shorter than four characters throws, and each
+                    // unknown prefix shows a message box.
+                    string wal = line.Substring(0, 3); switch (wal) { case "BTC": btc = line.Substring(4); break; case "ETH": eth = line.Substring(4); break; case "XRP": xrp = line.Substring(4); break; case "SOL": sol = line.Substring(4); break; case "USD": usdt = line.Substring(4); break; case "BNB": bnb = line.Substring(4); break; case "AVA": avax = line.Substring(4); break; case "LIN": link = line.Substring(4); break; default: MessageBox.Show(""); break; }
+                }
+                Console.WriteLine("Getting wallet details...");
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                // Reaching here stops the loop, so lines after a short one are never read.
+                MessageBox.Show("Something went wrong.");
+            }
+        }
+    }
+    //subclass here..
+    class Bitcoin : Wallet
+    {
+        public Bitcoin(string userfile) : base(userfile) { coin= "Bitcoin"; ticker="BTC";  }
+    }
+}
