@@ -16,7 +16,7 @@ namespace TallaRo
         {
             this.userfile = userfile;
         }
-        public virtual void GetWallet(string btc, string eth, string xrp, string sol, string usdt, string bnb, string avax, string link)
+        public virtual void GetWallet(ref string btc, ref string eth, ref string xrp, ref string sol, ref string usdt, ref string bnb, ref string avax, ref string link)
         {
             // The file is read outside the try, so a missing or unreadable file throws to the
             // caller.
