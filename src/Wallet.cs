@@ -22,23 +22,23 @@ namespace TallaRo
             // caller.
             this.btc = btc; this.eth = eth; this.xrp = xrp; this.sol = sol; this.usdt = usdt; this.bnb = bnb; this.avax = avax; this.link = link; string[] wallet = System.IO.File.ReadAllLines(userfile);
 
-            try
+            foreach (string line in wallet)
             {
-                foreach (string line in wallet)
+                try
                 {
                     // Only the first three characters pick the coin, so "USD", "AVA" and "LIN"
                     // stand for USDT, AVAX and LINK. Everything after one separator is kept, so
                     // "BTC 0.5" gives "0.5". A line shorter than four characters throws, and each
                     // unknown prefix shows a message box.
-                    string wal = line.Substring(0, 3); switch (wal) { case "BTC": btc = line.Substring(4); break; case "ETH": eth = line.Substring(4); break; case "XRP": xrp = line.Substring(4); break; case "SOL": sol = line.Substring(4); break; case "USD": usdt = line.Substring(4); break; case "BNB": bnb = line.Substring(4); break; case "AVA": avax = line.Substring(4); break; case "LIN": link = line.Substring(4); break; default: MessageBox.Show(""); break; }
+                    string wal = line.Substring(0, 3); switch (wal) { case "BTC": btc = this.btc = line.Substring(4); break; case "ETH": eth = this.eth = line.Substring(4); break; case "XRP": xrp = this.xrp = line.Substring(4); break; case "SOL": sol = this.sol = line.Substring(4); break; case "USD": usdt = this.usdt = line.Substring(4); break; case "BNB": bnb = this.bnb = line.Substring(4); break; case "AVA": avax = this.avax = line.Substring(4); break; case "LIN": link = this.link = line.Substring(4); break; default: MessageBox.Show(""); break; }
                 }
-                Console.WriteLine("Getting wallet details...");
+                catch (ArgumentOutOfRangeException)
+                {
+                    // A short line is skipped and the loop goes on with the next one.
+                    MessageBox.Show("Something went wrong.");
+                }
             }
-            catch (ArgumentOutOfRangeException)
-            {
-                // Reaching here stops the loop, so lines after a short one are never read.
-                MessageBox.Show("Something went wrong.");
-            }
+            Console.WriteLine("Getting wallet details...");
         }
     }
     //subclass here..

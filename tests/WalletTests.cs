@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +24,18 @@ namespace TallaRo.Tests
                 Assert.Equal("XRP: 0", form.Controls["lblXRP"].Text);
             }
             File.Delete(path);
+        }
+
+        [Fact]
+        public void GetWalletKeepsTheFileValuesInTheWallet()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, new[] { "BTC 0.5" });
+            string btc = "0", eth = "0", xrp = "0", sol = "0", usdt = "0", bnb = "0", avax = "0", link = "0";
+            var wallet = new Wallet(path);
+            wallet.GetWallet(ref btc, ref eth, ref xrp, ref sol, ref usdt, ref bnb, ref avax, ref link);
+            File.Delete(path);
+            Assert.Equal("0.5", typeof(Wallet).GetField("btc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wallet));
         }
 
         [Fact]
