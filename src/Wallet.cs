@@ -30,7 +30,7 @@ namespace TallaRo
                     // stand for USDT, AVAX and LINK. Everything after one separator is kept, so
                     // "BTC 0.5" gives "0.5". A line shorter than four characters throws, and each
                     // unknown prefix shows a message box.
-                    string wal = line.Substring(0, 3); switch (wal) { case "BTC": btc = this.btc = line.Substring(4); break; case "ETH": eth = this.eth = line.Substring(4); break; case "XRP": xrp = this.xrp = line.Substring(4); break; case "SOL": sol = this.sol = line.Substring(4); break; case "USD": usdt = this.usdt = line.Substring(4); break; case "BNB": bnb = this.bnb = line.Substring(4); break; case "AVA": avax = this.avax = line.Substring(4); break; case "LIN": link = this.link = line.Substring(4); break; default: MessageBox.Show(""); break; }
+                    switch (line.Substring(0, 3)) { case "BTC": btc = this.btc = line.Substring(4); break; case "ETH": eth = this.eth = line.Substring(4); break; case "XRP": xrp = this.xrp = line.Substring(4); break; case "SOL": sol = this.sol = line.Substring(4); break; case "USD": usdt = this.usdt = line.Substring(4); break; case "BNB": bnb = this.bnb = line.Substring(4); break; case "AVA": avax = this.avax = line.Substring(4); break; case "LIN": link = this.link = line.Substring(4); break; default: MessageBox.Show(""); break; }
                 }
                 catch (ArgumentOutOfRangeException)
                 {
